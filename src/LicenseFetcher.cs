@@ -15,14 +15,14 @@ class LicenseFetcher
         var fileBytes = File.ReadAllBytes(exeName);
         SHA1Managed sha1 = new SHA1Managed();
         byte[] hash = sha1.ComputeHash(fileBytes);
-        string[] servers = new string[] { "https://licenseserver1.example/LicenseService.asmx", "https://licenseserver2.example/LicenseService.asmx", "https://licenseserver3.example/LicenseService.asmx" };
+        string[] servers = Environment.GetEnvironmentVariable("LICENSE_SERVERS")?.Split(';') ?? new string[] { "https://licenseserver1.example/LicenseService.asmx", "https://licenseserver2.example/LicenseService.asmx", "https://licenseserver3.example/LicenseService.asmx" };
         success = false;
 
         foreach (string server in servers)
         {
             try
             {
-                LicenseServiceSoapClient client = new LicenseServiceSoapClient(LicenseServiceSoapClient.EndpointConfiguration.LicenseServiceSoap);
+                LicenseServiceSoapClient client = new LicenseServiceSoapClient(LicenseServiceSoapClient.EndpointConfiguration.LicenseServiceSoap, server);
 
                 log("Contacting licensing server: " + server);
 

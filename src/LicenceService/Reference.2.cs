@@ -21,6 +21,14 @@ namespace LicenceService {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
         [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.vendor.example/")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public class LicenseDiagnosticResponseBody
+        {
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public class GetLicense2Request
@@ -41,6 +49,14 @@ namespace LicenceService {
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
         [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.vendor.example/")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public class GetLicense2RequestBody
+        {
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public class GetLicense2Response
@@ -57,6 +73,14 @@ namespace LicenceService {
             {
                 this.Body = Body;
             }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.vendor.example/")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public class GetLicense2ResponseBody
+        {
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
@@ -448,6 +472,52 @@ namespace LicenceService {
             public SignHashBytesResponseBody(string SignHashBytesResult)
             {
                 this.SignHashBytesResult = SignHashBytesResult;
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+        [System.ServiceModel.ServiceContractAttribute(Namespace="http://licensing.vendor.example/", ConfigurationName="LicenceService.LicenseServiceSoap")]
+        public interface LicenseServiceSoap
+        {
+            
+            [System.ServiceModel.OperationContractAttribute(Action="http://licensing.vendor.example/SignHashBytes", ReplyAction="*")]
+            System.Threading.Tasks.Task<LicenceService.SignHashBytesResponse> SignHashBytesAsync(LicenceService.SignHashBytesRequest request);
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class LicenseServiceSoapClient : System.ServiceModel.ClientBase<LicenceService.LicenseServiceSoap>
+        {
+            
+            public LicenseServiceSoapClient(EndpointConfiguration endpointConfiguration, string remoteAddress) : 
+                    base(LicenseServiceSoapClient.GetBindingForEndpoint(endpointConfiguration), new System.ServiceModel.EndpointAddress(remoteAddress))
+            {
+            }
+            
+            public System.Threading.Tasks.Task<LicenceService.SignHashBytesResponse> SignHashBytesAsync(byte[] Hash, string AuthenticationKey, string CustomerInfo1, string CustomerInfo2, System.DateTime RequestedExpiryDate)
+            {
+                LicenceService.SignHashBytesRequest inValue = new LicenceService.SignHashBytesRequest();
+                inValue.Body = new LicenceService.SignHashBytesRequestBody(Hash, AuthenticationKey, CustomerInfo1, CustomerInfo2, RequestedExpiryDate);
+                return base.Channel.SignHashBytesAsync(inValue);
+            }
+            
+            private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration)
+            {
+                if ((endpointConfiguration == EndpointConfiguration.LicenseServiceSoap))
+                {
+                    System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+                    result.MaxBufferSize = int.MaxValue;
+                    result.MaxReceivedMessageSize = int.MaxValue;
+                    result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                    return result;
+                }
+                throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
+            }
+            
+            public enum EndpointConfiguration
+            {
+                
+                LicenseServiceSoap,
             }
         }
 }
