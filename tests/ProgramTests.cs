@@ -3,19 +3,23 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using Xunit;
 
 // Runs the built program as a user runs it: its arguments, its printed output, its exit code.
 public class ProgramTests
 {
-    static (int ExitCode, string Output) Run(string[] args, params (string Name, string Value)[] environment)
+    static Process Start(string assembly, string[] args, params (string Name, string Value)[] environment)
     {
         var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
-        start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "ApplicationSignerConsole.dll"));
+        start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, assembly));
         foreach (var arg in args) start.ArgumentList.Add(arg);
         foreach (var (name, value) in environment) start.Environment[name] = value;
-        using var process = Process.Start(start)!;
+        return Process.Start(start)!;
+    }
+
+    static (int ExitCode, string Output) Run(string[] args, params (string Name, string Value)[] environment)
+    {
+        using var process = Start("ApplicationSignerConsole.dll", args, environment);
         var output = process.StandardOutput.ReadToEnd();
         process.WaitForExit();
         return (process.ExitCode, output);
@@ -69,11 +73,7 @@ public class ProgramTests
         var exe = SmallExecutable();
         var certificate = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pem");
         int stubPort = FreePort(), deadPort = FreePort();
-        var stubStart = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
-        stubStart.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "LicenceServer.dll"));
-        stubStart.ArgumentList.Add(stubPort.ToString());
-        stubStart.ArgumentList.Add(certificate);
-        using var stub = Process.Start(stubStart)!;
+        using var stub = Start("LicenceServer.dll", [stubPort.ToString(), certificate]);
         try
         {
             // The stub writes its certificate, then says when it listens.
