@@ -12,7 +12,6 @@ class ApplicationSigner
         DateTime expiry;
         string exeName;
         bool signed;
-        int result = 0;
 
         try
         {
@@ -22,7 +21,7 @@ class ApplicationSigner
 
                 // Too few arguments returns 0, so callers cannot tell usage output from a
                 // successful run by exit code.
-                return result;
+                return 0;
             }
 
             if (args.Length >= 5)
@@ -43,9 +42,7 @@ class ApplicationSigner
             {
                 WriteMessage(Environment.NewLine + "Missing executable: '" + exeName + "'");
 
-                result = 2;
-
-                return result;
+                return 2;
             }
 
             LicenseFetcher.FetchLicense(args[0], args[1], args[2], args[3], expiry, WriteMessage, out signed);
@@ -62,9 +59,7 @@ class ApplicationSigner
         {
             WriteMessage("\nError occured: " + ex.Message);
 
-            result = -1;
-
-            return result;
+            return -1;
         }
     }
 

@@ -60,9 +60,7 @@ class LicenseFetcher
 
                 success = false;
 
-                string message = ex.Message;
-
-                log(message);
+                log(ex.Message);
             }
         }
     }
